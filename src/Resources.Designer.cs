@@ -7,6 +7,36 @@ namespace DAPStrings.Properties {
     /// </summary>
     public partial class Resources {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DAPStrings.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
         /// <summary>
         ///   Looks up a localized string similar to Could not determine the specified class {0} 0x{1:x8}.
         /// </summary>
@@ -980,7 +1010,7 @@ namespace DAPStrings.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Unable to find value instance ID (result: {0} type: {1} rawValue: {2} valueAddress: 0x{3}(4}).
+        ///   Looks up a localized string similar to Unable to find value instance ID (result: {0} type: {1} rawValue: {2} valueAddress: 0x{3}{4}).
         /// </summary>
         public static string LOCAL0315_C {
             get {
